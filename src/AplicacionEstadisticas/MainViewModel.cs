@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows;
-using AplicacionEstadisticas.Resources;
 using AplicacionEstadisticas.WebServiceRalteza;
 
 namespace AplicacionEstadisticas

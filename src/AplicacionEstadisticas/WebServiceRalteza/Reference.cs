@@ -5,66 +5,79 @@ namespace AplicacionEstadisticas.WebServiceRalteza {
     public interface WebServiceVinculacionSoap {
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://backend.example/RequestSiteAuthorization", ReplyAction="http://backend.example/RequestSiteAuthorizationResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         System.IAsyncResult BeginRequestSiteAuthorization(AplicacionEstadisticas.WebServiceRalteza.RequestSiteAuthorizationRequest request, System.AsyncCallback callback, object asyncState);
         
         AplicacionEstadisticas.WebServiceRalteza.RequestSiteAuthorizationResponse EndRequestSiteAuthorization(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://backend.example/keysPerMonth", ReplyAction="http://backend.example/keysPerMonthResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         System.IAsyncResult BeginkeysPerMonth(AplicacionEstadisticas.WebServiceRalteza.keysPerMonthRequest request, System.AsyncCallback callback, object asyncState);
         
         AplicacionEstadisticas.WebServiceRalteza.keysPerMonthResponse EndkeysPerMonth(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://backend.example/FCkeysPerMonth", ReplyAction="http://backend.example/FCkeysPerMonthResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         System.IAsyncResult BeginFCkeysPerMonth(AplicacionEstadisticas.WebServiceRalteza.FCkeysPerMonthRequest request, System.AsyncCallback callback, object asyncState);
         
         AplicacionEstadisticas.WebServiceRalteza.FCkeysPerMonthResponse EndFCkeysPerMonth(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://backend.example/keysPerState", ReplyAction="http://backend.example/keysPerStateResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         System.IAsyncResult BeginkeysPerState(AplicacionEstadisticas.WebServiceRalteza.keysPerStateRequest request, System.AsyncCallback callback, object asyncState);
         
         AplicacionEstadisticas.WebServiceRalteza.keysPerStateResponse EndkeysPerState(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://backend.example/FCkeysPerState", ReplyAction="http://backend.example/FCkeysPerStateResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         System.IAsyncResult BeginFCkeysPerState(AplicacionEstadisticas.WebServiceRalteza.FCkeysPerStateRequest request, System.AsyncCallback callback, object asyncState);
         
         AplicacionEstadisticas.WebServiceRalteza.FCkeysPerStateResponse EndFCkeysPerState(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://backend.example/keysPerInstitution", ReplyAction="http://backend.example/keysPerInstitutionResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         System.IAsyncResult BeginkeysPerInstitution(AplicacionEstadisticas.WebServiceRalteza.keysPerInstitutionRequest request, System.AsyncCallback callback, object asyncState);
         
         AplicacionEstadisticas.WebServiceRalteza.keysPerInstitutionResponse EndkeysPerInstitution(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://backend.example/FCkeysPerInstitution", ReplyAction="http://backend.example/FCkeysPerInstitutionResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         System.IAsyncResult BeginFCkeysPerInstitution(AplicacionEstadisticas.WebServiceRalteza.FCkeysPerInstitutionRequest request, System.AsyncCallback callback, object asyncState);
         
         AplicacionEstadisticas.WebServiceRalteza.FCkeysPerInstitutionResponse EndFCkeysPerInstitution(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://backend.example/AuthorizationState", ReplyAction="http://backend.example/AuthorizationStateResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         System.IAsyncResult BeginAuthorizationState(AplicacionEstadisticas.WebServiceRalteza.AuthorizationStateRequest request, System.AsyncCallback callback, object asyncState);
         
         AplicacionEstadisticas.WebServiceRalteza.AuthorizationStateResponse EndAuthorizationState(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://backend.example/GetDreamSparkKey", ReplyAction="http://backend.example/GetDreamSparkKeyResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         System.IAsyncResult BeginGetDreamSparkKey(AplicacionEstadisticas.WebServiceRalteza.GetDreamSparkKeyRequest request, System.AsyncCallback callback, object asyncState);
         
         AplicacionEstadisticas.WebServiceRalteza.GetDreamSparkKeyResponse EndGetDreamSparkKey(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://backend.example/GetFacultyKey", ReplyAction="http://backend.example/GetFacultyKeyResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         System.IAsyncResult BeginGetFacultyKey(AplicacionEstadisticas.WebServiceRalteza.GetFacultyKeyRequest request, System.AsyncCallback callback, object asyncState);
         
         AplicacionEstadisticas.WebServiceRalteza.GetFacultyKeyResponse EndGetFacultyKey(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://backend.example/GetLatestNewsAndEvents", ReplyAction="http://backend.example/GetLatestNewsAndEventsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         System.IAsyncResult BeginGetLatestNewsAndEvents(AplicacionEstadisticas.WebServiceRalteza.GetLatestNewsAndEventsRequest request, System.AsyncCallback callback, object asyncState);
         
         AplicacionEstadisticas.WebServiceRalteza.GetLatestNewsAndEventsResponse EndGetLatestNewsAndEvents(System.IAsyncResult result);
 
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://backend.example/SendBizSparkForm", ReplyAction="http://backend.example/SendBizSparkFormResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         System.IAsyncResult BeginSendBizSparkForm(AplicacionEstadisticas.WebServiceRalteza.SendBizSparkFormRequest request, System.AsyncCallback callback, object asyncState);
         
         AplicacionEstadisticas.WebServiceRalteza.SendBizSparkFormResponse EndSendBizSparkForm(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://backend.example/SendMsdnAAForm", ReplyAction="http://backend.example/SendMsdnAAFormResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         System.IAsyncResult BeginSendMsdnAAForm(AplicacionEstadisticas.WebServiceRalteza.SendMsdnAAFormRequest request, System.AsyncCallback callback, object asyncState);
         
         AplicacionEstadisticas.WebServiceRalteza.SendMsdnAAFormResponse EndSendMsdnAAForm(System.IAsyncResult result);
@@ -271,8 +284,888 @@ namespace AplicacionEstadisticas.WebServiceRalteza {
         }
     }
 
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class RequestSiteAuthorizationRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RequestSiteAuthorization", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.RequestSiteAuthorizationRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class RequestSiteAuthorizationRequestBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string institution_code;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string name;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string address;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string city;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string state;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public int postal_code;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string contact_name;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string contact_email;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string contact_phone;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class RequestSiteAuthorizationResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RequestSiteAuthorizationResponse", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.RequestSiteAuthorizationResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class RequestSiteAuthorizationResponseBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool RequestSiteAuthorizationResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class keysPerMonthRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="keysPerMonth", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.keysPerMonthRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class keysPerMonthRequestBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int year;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class keysPerMonthResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="keysPerMonthResponse", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.keysPerMonthResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class keysPerMonthResponseBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.ArrayOfInt keysPerMonthResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FCkeysPerMonthRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FCkeysPerMonth", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.FCkeysPerMonthRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class FCkeysPerMonthRequestBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int year;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FCkeysPerMonthResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FCkeysPerMonthResponse", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.FCkeysPerMonthResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class FCkeysPerMonthResponseBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.ArrayOfInt FCkeysPerMonthResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class keysPerStateRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="keysPerState", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.keysPerStateRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class keysPerStateRequestBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int year;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class keysPerStateResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="keysPerStateResponse", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.keysPerStateResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class keysPerStateResponseBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.ArrayOfInt keysPerStateResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FCkeysPerStateRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FCkeysPerState", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.FCkeysPerStateRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class FCkeysPerStateRequestBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int year;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FCkeysPerStateResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FCkeysPerStateResponse", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.FCkeysPerStateResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class FCkeysPerStateResponseBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.ArrayOfInt FCkeysPerStateResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class keysPerInstitutionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="keysPerInstitution", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.keysPerInstitutionRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class keysPerInstitutionRequestBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int year;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class keysPerInstitutionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="keysPerInstitutionResponse", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.keysPerInstitutionResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class keysPerInstitutionResponseBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.ArrayOfString keysPerInstitutionResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FCkeysPerInstitutionRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FCkeysPerInstitution", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.FCkeysPerInstitutionRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class FCkeysPerInstitutionRequestBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int year;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FCkeysPerInstitutionResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FCkeysPerInstitutionResponse", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.FCkeysPerInstitutionResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class FCkeysPerInstitutionResponseBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.ArrayOfString FCkeysPerInstitutionResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class AuthorizationStateRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AuthorizationState", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.AuthorizationStateRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class AuthorizationStateRequestBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string institution_code;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class AuthorizationStateResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AuthorizationStateResponse", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.AuthorizationStateResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class AuthorizationStateResponseBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string AuthorizationStateResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetDreamSparkKeyRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDreamSparkKey", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.GetDreamSparkKeyRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class GetDreamSparkKeyRequestBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string institution_code;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetDreamSparkKeyResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDreamSparkKeyResponse", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.GetDreamSparkKeyResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class GetDreamSparkKeyResponseBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string GetDreamSparkKeyResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetFacultyKeyRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFacultyKey", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.GetFacultyKeyRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class GetFacultyKeyRequestBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string institution_code;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetFacultyKeyResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFacultyKeyResponse", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.GetFacultyKeyResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class GetFacultyKeyResponseBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string GetFacultyKeyResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetLatestNewsAndEventsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetLatestNewsAndEvents", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.GetLatestNewsAndEventsRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class GetLatestNewsAndEventsRequestBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public System.DateTime lastUpdate;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool institutional;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetLatestNewsAndEventsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetLatestNewsAndEventsResponse", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.GetLatestNewsAndEventsResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class GetLatestNewsAndEventsResponseBody {
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        public System.Collections.ObjectModel.ObservableCollection<AplicacionEstadisticas.WebServiceRalteza.News_Event> GetLatestNewsAndEventsResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SendBizSparkFormRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SendBizSparkForm", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.SendBizSparkFormRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class SendBizSparkFormRequestBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string companyName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string address;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string city;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string state;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string postalCode;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string contactName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string contactPhone;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string contactEmail;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string websiteUrl;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public string additionalComments;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SendBizSparkFormResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SendBizSparkFormResponse", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.SendBizSparkFormResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class SendBizSparkFormResponseBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool SendBizSparkFormResult;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SendMsdnAAFormRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SendMsdnAAForm", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.SendMsdnAAFormRequestBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class SendMsdnAAFormRequestBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string institutionName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string address;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string city;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string state;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string postalCode;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public string phone;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public string rfc;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public string campusAgreementNumber;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string administratorName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public string administratorEmail;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string numberOfStudents;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public string administratorDepartment;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class SendMsdnAAFormResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SendMsdnAAFormResponse", Namespace="http://backend.example/", Order=0)]
+        public AplicacionEstadisticas.WebServiceRalteza.SendMsdnAAFormResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://backend.example/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://backend.example/")]
+    public partial class SendMsdnAAFormResponseBody {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool SendMsdnAAFormResult;
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface WebServiceVinculacionSoapChannel : WebServiceVinculacionSoap, System.ServiceModel.IClientChannel {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class RequestSiteAuthorizationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public RequestSiteAuthorizationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class keysPerMonthCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public keysPerMonthCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public AplicacionEstadisticas.WebServiceRalteza.ArrayOfInt Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((AplicacionEstadisticas.WebServiceRalteza.ArrayOfInt)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class FCkeysPerMonthCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public FCkeysPerMonthCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public AplicacionEstadisticas.WebServiceRalteza.ArrayOfInt Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((AplicacionEstadisticas.WebServiceRalteza.ArrayOfInt)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class keysPerStateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public keysPerStateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public AplicacionEstadisticas.WebServiceRalteza.ArrayOfInt Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((AplicacionEstadisticas.WebServiceRalteza.ArrayOfInt)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class FCkeysPerStateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public FCkeysPerStateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public AplicacionEstadisticas.WebServiceRalteza.ArrayOfInt Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((AplicacionEstadisticas.WebServiceRalteza.ArrayOfInt)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class keysPerInstitutionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public keysPerInstitutionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public AplicacionEstadisticas.WebServiceRalteza.ArrayOfString Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((AplicacionEstadisticas.WebServiceRalteza.ArrayOfString)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class FCkeysPerInstitutionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public FCkeysPerInstitutionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public AplicacionEstadisticas.WebServiceRalteza.ArrayOfString Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((AplicacionEstadisticas.WebServiceRalteza.ArrayOfString)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class AuthorizationStateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public AuthorizationStateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetDreamSparkKeyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetDreamSparkKeyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetFacultyKeyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetFacultyKeyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetLatestNewsAndEventsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetLatestNewsAndEventsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<AplicacionEstadisticas.WebServiceRalteza.News_Event> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<AplicacionEstadisticas.WebServiceRalteza.News_Event>)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class SendBizSparkFormCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SendBizSparkFormCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class SendMsdnAAFormCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public SendMsdnAAFormCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
