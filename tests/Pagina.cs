@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
@@ -73,9 +74,9 @@ namespace AplicacionEstadisticas.Tests
         /// <summary>
         /// Each list item as "LineOne: LineTwo".
         /// </summary>
-        public static string[] Items(IEnumerable lista)
+        public static string[] Items(IEnumerable<ItemViewModel> lista)
         {
-            return lista.Cast<ItemViewModel>().Select(item => item.LineOne + ": " + item.LineTwo).ToArray();
+            return lista.Select(item => item.LineOne + ": " + item.LineTwo).ToArray();
         }
     }
 }
