@@ -84,5 +84,12 @@ namespace AplicacionEstadisticas.Tests
                 Assert.Equal(new[] { 0, 0, 0 }, meses.Meses_llaves_menos);
             }
         }
+
+        [Fact]
+        public void Sin_servicio_estados_y_meses_avisan_sin_cerrarse()
+        {
+            Assert.Equal(new[] { "El servicio no respondió. 1", "El servicio no respondió. 1" }, Pagina.SinServicio("estados"));
+            Assert.Equal(new[] { "El servicio no respondió. 1", "El servicio no respondió. 1" }, Pagina.SinServicio("meses"));
+        }
     }
 }

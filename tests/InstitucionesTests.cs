@@ -86,5 +86,11 @@ namespace AplicacionEstadisticas.Tests
                 Assert.Equal(new[] { 2, 5 }, faculty.Institucion_llaves_menos);
             }
         }
+
+        [Fact]
+        public void Sin_servicio_avisa_sin_cerrarse()
+        {
+            Assert.Equal(new[] { "El servicio no respondió. 1", "El servicio no respondió. 1" }, Pagina.SinServicio("instituciones"));
+        }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using AplicacionEstadisticas;
@@ -61,6 +62,29 @@ namespace AplicacionEstadisticas.Tests
             Assert.True(Espera.Respuesta(resumen, listas), "The service did not answer.");
             Assert.Single(resumen);
             return modelo;
+        }
+
+        /// <summary>
+        /// Runs the example, which does the host's part, on both kinds of one page while no
+        /// service answers, and gives what each run wrote to its error output and its exit code.
+        /// </summary>
+        public static string[] SinServicio(string pagina)
+        {
+            return new[] { "dreamspark", "faculty" }.Select(tipo =>
+            {
+                var inicio = new ProcessStartInfo("mono", "Ejemplo.exe " + pagina + " 2014 " + tipo)
+                {
+                    WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory,
+                    UseShellExecute = false,
+                    RedirectStandardError = true
+                };
+                using (Process ejemplo = Process.Start(inicio))
+                {
+                    string error = ejemplo.StandardError.ReadToEnd().Trim();
+                    ejemplo.WaitForExit();
+                    return error + " " + ejemplo.ExitCode;
+                }
+            }).ToArray();
         }
 
         /// <summary>

@@ -165,11 +165,12 @@ namespace AplicacionEstadisticas
         private void cliente_FCkeysPerMonthCompleted(object sender, FCkeysPerMonthCompletedEventArgs e)
         {
             // All four month collections are cleared before refilling, so the results of an
-            // earlier request or type never mix with these.
+            // earlier request or type never mix with these. A failed call leaves them empty.
             this.Meses.Clear();
             this.Meses_llaves.Clear();
             this.Meses_llaves_menos.Clear();
             this.NombreDeMes.Clear();
+            if (e.Error != null) return;
 
             // meses lists the months in calendar order, and the service values are matched to them
             // by position, so index 0 is January. The result must hold between three and twelve
@@ -236,6 +237,7 @@ namespace AplicacionEstadisticas
             this.Meses_llaves.Clear();
             this.Meses_llaves_menos.Clear();
             this.NombreDeMes.Clear();
+            if (e.Error != null) return;
             string[] meses = new string[] { "Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio", "Julio", "Agosto", "Septiembre", "Octubre", "Noviembre", "Diciembre" };
             int[] keysPerMonth = new int[12];
             for (int i = 0; i < e.Result.Count; i++) keysPerMonth[i] = e.Result[i];
@@ -284,11 +286,12 @@ namespace AplicacionEstadisticas
         private void cliente_FCkeysPerInstitutionCompleted(object sender, FCkeysPerInstitutionCompletedEventArgs e)
         {
             // The institution collections are cleared first so a reply replaces the previous data
-            // rather than adding to it.
+            // rather than adding to it. A failed call leaves them empty.
             this.Institucion.Clear();
             this.Institucion_llaves.Clear();
             this.Institucion_llaves_menos.Clear();
             this.NombreDeInstitucion.Clear();
+            if (e.Error != null) return;
 
             string[] institucionOrdenada = new string[e.Result.Count];
             int[] keysPerInstitution = new int[e.Result.Count];
@@ -405,6 +408,7 @@ namespace AplicacionEstadisticas
             this.Institucion_llaves.Clear();
             this.Institucion_llaves_menos.Clear();
             this.NombreDeInstitucion.Clear();
+            if (e.Error != null) return;
 
             // Both arrays are sized by the result count, so an empty result leaves them empty and
             // the loops below do nothing.
@@ -507,10 +511,12 @@ namespace AplicacionEstadisticas
         private void cliente_FCkeysPerStateCompleted(object sender, FCkeysPerStateCompletedEventArgs e)
         {
             // The state collections are cleared first so each reply replaces the earlier ranking.
+            // A failed call leaves them empty.
             this.Estados.Clear();
             this.Estados_llaves.Clear();
             this.Estados_llaves_menos.Clear();
             this.NombreDeEstado.Clear();
+            if (e.Error != null) return;
 
             string[] estados = new string[] { "Aguascalientes", "Baja California", "Baja California Sur", "Campeche", "Chiapas", "Chihuahua", "Coahuila", "Colima", "Distrito Federal", "Durango", "Guanajuato", "Guerrero", "Hidalgo", "Jalisco", "México", "Michoacán", "Morelos", "Nayarit", "Nuevo León", "Oaxaca", "Puebla", "Querétaro", "Quintana Roo", "San Luis Potosí", "Sinaloa", "Sonora", "Tabasco", "Tamaulipas", "Tlaxcala", "Veracruz", "Yucatán", "Zacatecas" };
             // The state handlers expect at most 32 values from the service, one per entry of
@@ -582,6 +588,7 @@ namespace AplicacionEstadisticas
             this.Estados_llaves.Clear();
             this.Estados_llaves_menos.Clear();
             this.NombreDeEstado.Clear();
+            if (e.Error != null) return;
 
             string[] estados = new string[] { "Aguascalientes", "Baja California", "Baja California Sur", "Campeche", "Chiapas", "Chihuahua", "Coahuila", "Colima", "Distrito Federal", "Durango", "Guanajuato", "Guerrero", "Hidalgo", "Jalisco", "México", "Michoacán", "Morelos", "Nayarit", "Nuevo León", "Oaxaca", "Puebla", "Querétaro", "Quintana Roo", "San Luis Potosí", "Sinaloa", "Sonora", "Tabasco", "Tamaulipas", "Tlaxcala", "Veracruz", "Yucatán", "Zacatecas" };
             // keysPerState is sized for 32 states and is read only up to e.Result.Count, so each
