@@ -304,9 +304,9 @@ namespace AplicacionEstadisticas
                 // Each entry is split on a tab. The name is the first field and the count is the
                 // second. int.Parse throws if the second field is absent or not a whole number,
                 // and the collections have already been cleared by then.
-                var institution_meetings = e.Result[i].Split('\t');
-                institucionOrdenada[i] = institution_meetings[0];
-                keysPerInstitution[i] = int.Parse(institution_meetings[1]);
+                var institution_fields = e.Result[i].Split('\t');
+                institucionOrdenada[i] = institution_fields[0];
+                keysPerInstitution[i] = int.Parse(institution_fields[1]);
             }
 
             // The test here is a strict >, so institutions with equal counts are not swapped,
@@ -418,9 +418,9 @@ namespace AplicacionEstadisticas
                 this.Institucion.Add(new ItemViewModel() { LineOne = "", LineTwo = "No se encontraron datos que coincidan con el tipo de llave y/o el año seleccionado."});
             for (int i = 0; i < e.Result.Count; i++)
             {
-                var institution_meetings = e.Result[i].Split('\t');
-                institucionOrdenada[i] = institution_meetings[0];
-                keysPerInstitution[i] = int.Parse(institution_meetings[1]);
+                var institution_fields = e.Result[i].Split('\t');
+                institucionOrdenada[i] = institution_fields[0];
+                keysPerInstitution[i] = int.Parse(institution_fields[1]);
             }
 
             for (int i = 0; i < e.Result.Count; i++)
